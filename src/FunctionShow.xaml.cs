@@ -16,7 +16,7 @@ namespace NewFunctionCtl {
 
         // From 0 each time, so a move fades even while the last animation holds Opacity at 1.
         internal void RunAnimation() {
-            PrevImg.BeginAnimation(OpacityProperty, new DoubleAnimation(0, 1, TimeSpan.FromSeconds(0.5)));
+            NewImg.BeginAnimation(OpacityProperty, new DoubleAnimation(0, 1, TimeSpan.FromSeconds(0.5)));
         }
     }
 }

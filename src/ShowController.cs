@@ -59,9 +59,9 @@ namespace NewFunctionCtl {
 
             // The shown picture moves underneath before the new one replaces it, so the fade
             // reveals over it.
-            ctl.CImg.Source = ctl.PrevImg.Source;
-            ctl.PrevImg.Opacity = 0;
-            ctl.PrevImg.Source = Data[index];
+            ctl.OldImg.Source = ctl.NewImg.Source;
+            ctl.NewImg.Opacity = 0;
+            ctl.NewImg.Source = Data[index];
             ctl.RunAnimation();
 
             (radios[index] as RadioButton).IsChecked = true;
